@@ -10,7 +10,7 @@ namespace InteractiveController
     ///    and inputprocessing commands like view_go, request_redraw that
     ///       compute what the new display should look like.
     /// Make() connects subroutines to receive Shared commands.
-    ///    We need this Shared category because both Ctrl and Ctrl
+    ///    We need this Shared category because both Ctrl and Controller
     ///    must act on the same commands.
     /// see param_spec_IPCin for more details of how this is implemented
     /// </summary>
@@ -24,7 +24,7 @@ namespace InteractiveController
             S_RepeatList.Make();
             S_Symbol.Make();
         }
-    }//C_S_Shared
+    }//S_Shared
     #endregion
 
     #region === C_Curve ======================================================
@@ -62,7 +62,7 @@ namespace InteractiveController
     /// <summary>
     /// When Xolotl sees proper parse_succeeds, we need to declare 
     /// readiness for IPC data and emit requests for IPCout reports.
-    /// We write directly to PIPExml, overwriting buid-in response to offload
+    /// We write directly to PIPExml, overwriting built-in response to offload
     /// Make_BackOffice, which makes no sense without having parsed.
     /// </summary>
     public class StartupManager
@@ -89,7 +89,7 @@ namespace InteractiveController
     }//StartupManager
     #endregion
 
-    #region === S_Visual  =======================================================
+    #region === S_Visuals =======================================================
     /// <summary>
     /// We categorize IPCin commands into three categories,  
     ///    Shared commands like proposed_value that Ctrl and Controller need
@@ -136,7 +136,7 @@ namespace InteractiveController
             //our Make and Remove calls.
             S_Shared.Make();
         }//Make
-    }//S_Visual 
+    }//S_Visuals
     #endregion
 
     #region === FontManager ==================================================
